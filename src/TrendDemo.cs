@@ -359,6 +359,7 @@ namespace TrendDemonstration
 			barTrendRange_Scroll( null, null );
 			chkMultipleTracesManualInput_CheckedChanged( null, null );
 			chkMultipleTracesFreeze_CheckedChanged( null, null );
+			barMultipleTracesTrendRange_Scroll( null, null );
 
 			//
 			// Size the form to the minimum

@@ -1,11 +1,17 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
 using KineticaRT;
 using KineticaRT.Channels;
+using Xunit;
+
+// The forms share the display and each test's timers run in its own message loop.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TrendDemo.Tests
 {
@@ -33,6 +39,35 @@ namespace TrendDemo.Tests
 		public static string[] TabNames(TabControl tabs)
 		{
 			return tabs.TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
+		}
+
+		/// <summary>
+		/// Calls a control's protected On... method, as Windows Forms does for a user's action.
+		/// </summary>
+		public static void Raise(Control control, string method, EventArgs e)
+		{
+			control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+		}
+
+		public static void Click(object form, string button)
+		{
+			Raise(Field<Button>(form, button), "OnClick", EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The control as drawn: its pixels' colours, row by row.
+		/// </summary>
+		public static int[] Snapshot(Control control)
+		{
+			using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
+			{
+				control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+				BitmapData data = bitmap.LockBits(new Rectangle(Point.Empty, bitmap.Size), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+				int[] pixels = new int[data.Width * data.Height];
+				System.Runtime.InteropServices.Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+				bitmap.UnlockBits(data);
+				return pixels;
+			}
 		}
 
 		/// <summary>
