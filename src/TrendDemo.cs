@@ -293,9 +293,8 @@ namespace TrendDemonstration
 			sineWaveChannel3.Minimum = 19.5;			
 			sineWaveChannel3.Period = 30.0;
 			sineWaveChannel3.Phase =7.0;
-			// The list shows 0 to 100 for this channel, while the wave itself runs from 19.5 to
-			// 35.5.
-			ConfigureChannelDetails(sineWaveChannel3,"Room Temperature",0.0,100.0,"Room Temperature","°C",4,this.listViewChannels);
+			// The list shows the range that the wave runs over.
+			ConfigureChannelDetails(sineWaveChannel3,"Room Temperature",19.5,35.5,"Room Temperature","°C",4,this.listViewChannels);
 
 			TriangleWave sineWaveChannel4 =new TriangleWave();
 			configuration.Children.Add("Current",sineWaveChannel4);
@@ -2453,10 +2452,10 @@ namespace TrendDemonstration
 				{
 					if (iBeforePanelWidth>1)
 					{
-						this.iBeforePanelHeight = this.Height;
-						this.iBeforePanelWidth = this.Width;	
-						// After the saved size is refreshed, the width is set to zero so this
-						// branch does not capture the size again on the next tab change.
+						this.Height = this.iBeforePanelHeight;
+						this.Width = this.iBeforePanelWidth;	
+						// After the saved size is restored, the width is set to zero so this
+						// branch does not restore it again on the next tab change.
 						iBeforePanelWidth=0;
 					}	
 					this.FormBorderStyle  = FormBorderStyle.Sizable;
