@@ -13,20 +13,13 @@ namespace TrendDemo.Tests
 	/// The Drag and Drop tab: the channel list, drops onto the trend and its key rows, the key
 	/// buttons and trace boxes, and the tab's window size.
 	/// </summary>
-	public class DragDropTabTests : IDisposable
+	public class DragDropTabTests : FormTest
 	{
-		private readonly TrendDemonstration.TrendDemo form = new TrendDemonstration.TrendDemo();
 		private readonly Trend trend;
 
 		public DragDropTabTests()
 		{
-			form.Show();
 			trend = Ui.Field<Trend>(form, "trendDragDrop");
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
 		}
 
 		/// <summary>
@@ -147,8 +140,8 @@ namespace TrendDemo.Tests
 			}
 			while (noiseBefore != noiseAfter);
 			Assert.InRange(noiseAfter, 0, 5);
-			Assert.Equal(noiseAfter + fanSpeed, windSpeed, 1);
-			Assert.Equal(fanSpeed, link, 1);
+			Assert.Equal(noiseAfter + fanSpeed, windSpeed, 0.1);
+			Assert.Equal(fanSpeed, link, 0.1);
 		}
 
 		[Fact]

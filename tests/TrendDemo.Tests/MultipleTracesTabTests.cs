@@ -11,34 +11,36 @@ namespace TrendDemo.Tests
 	/// <summary>
 	/// The Multiple Traces tab: three needles and three traces, bound to their channels by name.
 	/// </summary>
-	public class MultipleTracesTabTests : IDisposable
+	public class MultipleTracesTabTests : FormTest
 	{
-		private readonly TrendDemonstration.TrendDemo form = new TrendDemonstration.TrendDemo();
 		private readonly Trend trend;
 		private readonly SliderMultiNeedle slider;
 
 		public MultipleTracesTabTests()
 		{
-			form.Show();
 			trend = Ui.Field<Trend>(form, "trendMultipleTraces");
 			slider = Ui.Field<SliderMultiNeedle>(form, "sliderMultipleTraces");
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
 		}
 
 		[Fact]
 		public void ThreeNeedlesFeedTheirSineWavesToTheInputsThatTheTracesPlot()
 		{
-			Ui.Pump(500);
+			NumericChannel[] inputs = new NumericChannel[3], sines = new NumericChannel[3];
 			for (int i = 0; i < 3; i++)
 			{
-				NumericChannel input = Ui.Channel(form, "MultipleInput" + (i + 1));
-				Assert.Same(input, slider.Needles[i].DestinationChannel);
-				Assert.Same(input, trend.Traces[i].SourceChannel);
-				Assert.InRange(input.Value - Ui.Channel(form, "Input" + (i + 1) + "Sinewave").Value, -12, 12);
+				inputs[i] = Ui.Channel(form, "MultipleInput" + (i + 1));
+				sines[i] = Ui.Channel(form, "Input" + (i + 1) + "Sinewave");
+			}
+			Ui.PumpUntilWritten(inputs[0]);
+			double[] differences = new double[3];
+			for (int i = 0; i < 3; i++)
+				differences[i] = inputs[i].Value - sines[i].Value;
+			for (int i = 0; i < 3; i++)
+			{
+				Assert.Same(sines[i], slider.Needles[i].SourceChannel);
+				Assert.Same(inputs[i], slider.Needles[i].DestinationChannel);
+				Assert.Same(inputs[i], trend.Traces[i].SourceChannel);
+				Assert.InRange(differences[i], -10, 10);
 			}
 		}
 

@@ -12,20 +12,13 @@ namespace TrendDemo.Tests
 	/// <summary>
 	/// The Properties tab: the single-input trend, its slider and its settings.
 	/// </summary>
-	public class PropertiesTabTests : IDisposable
+	public class PropertiesTabTests : FormTest
 	{
-		private readonly TrendDemonstration.TrendDemo form = new TrendDemonstration.TrendDemo();
 		private readonly Trend trend;
 
 		public PropertiesTabTests()
 		{
-			form.Show();
 			trend = Ui.Field<Trend>(form, "trendStandard");
-		}
-
-		public void Dispose()
-		{
-			form.Dispose();
 		}
 
 		private void Check(string checkBox, bool value)
@@ -45,6 +38,7 @@ namespace TrendDemo.Tests
 			NumericChannel input = Ui.Channel(form, "TrendInput");
 			int[] before = Ui.Snapshot(trend);
 			Ui.Pump(500);
+			Ui.PumpUntilWritten(input);
 			Assert.InRange(input.Value - sine.Value, -6, 6);
 			int[] after = Ui.Snapshot(trend);
 			Assert.Contains(trend.Traces[0].LineColor.ToArgb(), after);
@@ -63,7 +57,7 @@ namespace TrendDemo.Tests
 			Assert.Equal(100, input.Value);
 
 			Check("chkManualInput", false);
-			Ui.Pump(300);
+			Ui.PumpUntilWritten(input);
 			Assert.InRange(input.Value - Ui.Channel(form, "Input1Sinewave").Value, -6, 6);
 		}
 

@@ -71,16 +71,47 @@ namespace TrendDemo.Tests
 		}
 
 		/// <summary>
-		/// Runs the message loop for the given time, so that the controls' timers tick.
+		/// Runs the message loop for the given time, or until done, so that the controls' timers
+		/// tick.
 		/// </summary>
-		public static void Pump(int milliseconds)
+		public static void Pump(int milliseconds, Func<bool> done = null)
 		{
 			Stopwatch watch = Stopwatch.StartNew();
 			while (watch.ElapsedMilliseconds < milliseconds)
 			{
 				Application.DoEvents();
+				if (done != null && done())
+					return;
 				System.Threading.Thread.Sleep(10);
 			}
+		}
+
+		/// <summary>
+		/// Runs the message loop until the channel's value changes, that is, just after a slider
+		/// has written it.
+		/// </summary>
+		public static void PumpUntilWritten(NumericChannel channel)
+		{
+			double before = channel.Value;
+			Pump(2000, () => channel.Value != before);
+		}
+	}
+
+	/// <summary>
+	/// A test of the program's window, built and shown as Main does, and closed after the test.
+	/// </summary>
+	public abstract class FormTest : IDisposable
+	{
+		protected readonly TrendDemonstration.TrendDemo form = new TrendDemonstration.TrendDemo();
+
+		protected FormTest()
+		{
+			form.Show();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
 		}
 	}
 }
