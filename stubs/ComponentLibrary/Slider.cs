@@ -103,17 +103,22 @@ namespace KineticaRT.Controls
 		{
 			get
 			{
-				NumericChannel range = (NumericChannel)DestinationChannel ?? SourceChannel;
+				NumericChannel range = Range;
 				if (range == null || range.Maximum == range.Minimum)
 					return 0;
 				return Math.Max(0, Math.Min(1, (Value - range.Minimum) / (range.Maximum - range.Minimum)));
 			}
 			set
 			{
-				NumericChannel range = (NumericChannel)DestinationChannel ?? SourceChannel;
+				NumericChannel range = Range;
 				if (range != null)
 					Write(range.Minimum + value * (range.Maximum - range.Minimum));
 			}
+		}
+
+		private NumericChannel Range
+		{
+			get { return (NumericChannel)DestinationChannel ?? SourceChannel; }
 		}
 
 		internal void Write(double value)
