@@ -1,6 +1,11 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using KineticaRT.Controls;
+using KineticaRT.Demonstrations;
 using TrendDemonstration;
 using Xunit;
 
@@ -23,22 +28,61 @@ namespace TrendDemo.Tests
 		}
 
 		[Fact]
-		public void CloseEndsTheProgram()
+		public void MainShowsTheSplashThenTheWindowUntilCloseEndsTheProgram()
 		{
-			TrendDemonstration.TrendDemo form = new TrendDemonstration.TrendDemo();
-			ApplicationContext context = new ApplicationContext(form);
-			using (Timer click = new Timer())
+			// What the program shows is read while Main runs, and checked once it has returned.
+			SplashForm splash = null;
+			bool splashShownAlone = false, windowShownWhenSplashCloses = false, guardFired = false;
+			Rectangle splashBounds = Rectangle.Empty, workingArea = Rectangle.Empty;
+			Size splashPlaceholder = Size.Empty;
+			long splashClosedAfter = 0;
+			TrendDemonstration.TrendDemo form = null;
+			Stopwatch watch = new Stopwatch();
+			// Added before Main adds its own, so this runs first on the first idle.
+			EventHandler firstIdle = null;
+			firstIdle = delegate
+			{
+				Application.Idle -= firstIdle;
+				watch.Start();
+				splash = Application.OpenForms.OfType<SplashForm>().Single();
+				splashShownAlone = splash.Visible && splash.FormBorderStyle == FormBorderStyle.None && Application.OpenForms.Count == 1;
+				splashBounds = splash.Bounds;
+				splashPlaceholder = splash.Controls[0].Size;
+				workingArea = Screen.FromControl(splash).WorkingArea;
+				splash.FormClosed += delegate
+				{
+					splashClosedAfter = watch.ElapsedMilliseconds;
+					windowShownWhenSplashCloses = Application.OpenForms.OfType<TrendDemonstration.TrendDemo>().Any(window => window.Visible);
+				};
+			};
+			Application.Idle += firstIdle;
+			using (Timer close = new Timer())
 			using (Timer guard = new Timer())
 			{
-				click.Interval = 200;
-				click.Tick += delegate { click.Stop(); Ui.Field<Button>(form, "cmdClose").PerformClick(); };
-				click.Start();
-				// Ends the loop anyway if Close does not, so that the test fails instead of hanging.
-				guard.Interval = 5000;
-				guard.Tick += delegate { context.ExitThread(); };
+				close.Interval = 100;
+				close.Tick += delegate
+				{
+					form = Application.OpenForms.OfType<TrendDemonstration.TrendDemo>().SingleOrDefault();
+					if (form != null && splash != null && splash.IsDisposed)
+					{
+						close.Stop();
+						Ui.Field<Button>(form, "cmdClose").PerformClick();
+					}
+				};
+				close.Start();
+				// Ends the program anyway if Close does not, so that the test fails instead of hanging.
+				guard.Interval = 15000;
+				guard.Tick += delegate { guardFired = true; Application.ExitThread(); };
 				guard.Start();
-				Application.Run(context);
+				typeof(TrendDemonstration.TrendDemo).Assembly.EntryPoint.Invoke(null, null);
 			}
+			Assert.True(splashShownAlone);
+			Assert.Equal(splashPlaceholder, splashBounds.Size);
+			Assert.InRange(splashBounds.Left + splashBounds.Width / 2 - workingArea.Width / 2, -1, 1);
+			Assert.InRange(splashBounds.Top + splashBounds.Height / 2 - workingArea.Height / 2, -1, 1);
+			Assert.True(windowShownWhenSplashCloses);
+			Assert.InRange(splashClosedAfter, 1950, 10000);
+			Assert.False(guardFired);
 			Assert.True(form.IsDisposed);
 		}
 	}
