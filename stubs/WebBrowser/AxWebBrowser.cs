@@ -14,6 +14,12 @@ namespace AxSHDocVw
 
 		public AxHost.State OcxState { get; set; }
 
+		public AxWebBrowser()
+		{
+			// A new size wraps the whole page again, so all of it is drawn again.
+			ResizeRedraw = true;
+		}
+
 		public void BeginInit()
 		{
 			SuspendLayout();
