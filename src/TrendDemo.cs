@@ -98,6 +98,9 @@ namespace TrendDemonstration
         private System.Windows.Forms.Label lblDragDropUnits0;
         private System.Windows.Forms.Label[] dragDropUnitsArray;
 		private int currentSelectedDragDropButton = 0;
+		// The key rows' fonts, made once: the selected row is bold, the others regular.
+		private Font boldKeyFont = new Font("Microsoft Sans Serif",8.25f, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+		private Font regularKeyFont = new Font("Microsoft Sans Serif",8.25f, FontStyle.Regular, GraphicsUnit.Point, ((System.Byte)(0)));
 		private System.Windows.Forms.GroupBox groupBox4;
 		private System.Windows.Forms.TabPage tabDragDrop;
 		private KineticaRT.Controls.Display displayDragDropValue0;
@@ -2003,9 +2006,9 @@ namespace TrendDemonstration
 			splashForm.Size = splashForm.Controls[0].Size;
 			Screen screen = Screen.FromControl( splashForm );
 			// Centres on the working area of the screen that holds the splash. Example: a working
-			// area 1280 wide and a splash 400 wide gives Left = 640 - 200 = 440.
-			splashForm.Left = screen.WorkingArea.Width/2 - splashForm.Width/2; 
-			splashForm.Top = screen.WorkingArea.Height/2 - splashForm.Height/2;
+			// area 1280 wide from x = 0 and a splash 400 wide gives Left = 0 + 640 - 200 = 440.
+			splashForm.Left = screen.WorkingArea.Left + screen.WorkingArea.Width/2 - splashForm.Width/2; 
+			splashForm.Top = screen.WorkingArea.Top + screen.WorkingArea.Height/2 - splashForm.Height/2;
 
 			Application.Run( context );
 		}
@@ -2272,6 +2275,8 @@ namespace TrendDemonstration
 					lblTrendRange.Text = "2 Seconds";
 					break;
 				case 2:
+					trendStandard.Range = 3;
+					lblTrendRange.Text = "3 Seconds";
 					break; 
 				case 3:
 					trendStandard.Range = 5;
@@ -2385,7 +2390,7 @@ namespace TrendDemonstration
 
 			if(objectChecked.Checked)
 			{
-				currentFont = new Font("Microsoft Sans Serif",8.25f, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+				currentFont = boldKeyFont;
 				
 				//Change the scales
 				if(this.dragDropDisplaysArray[index].SourceChannel !=null)
@@ -2417,7 +2422,7 @@ namespace TrendDemonstration
 			}
 			else
 			{			
-				currentFont = new Font("Microsoft Sans Serif",8.25f, FontStyle.Regular, GraphicsUnit.Point, ((System.Byte)(0)));
+				currentFont = regularKeyFont;
 			}
 
 			// Both the newly checked and the unchecked button raise this handler, so bold and
@@ -2465,6 +2470,7 @@ namespace TrendDemonstration
                     // With the information panel closed, the form returns to its minimum size.
                     this.Width = MinimumSize.Width;
                     this.Height = MinimumSize.Height;
+                    this.FormBorderStyle  = FormBorderStyle.Sizable;
 				}
 			}			
 		}
@@ -2516,6 +2522,8 @@ namespace TrendDemonstration
 					lblMultipleTracesTrendRange.Text = "2 Seconds";
 					break;
 				case 2:
+					trendMultipleTraces.Range = 3;
+					lblMultipleTracesTrendRange.Text = "3 Seconds";
 					break; 
 				case 3:
 					trendMultipleTraces.Range = 5;

@@ -99,13 +99,15 @@ namespace TrendDemo.Tests
 				Assert.Equal(trend.Traces[3].LineColor, scale.Color);
 				Assert.Equal(new[] { 19.5, 35.5 }, new[] { scale.Minimum, scale.Maximum });
 			}
-			Assert.True(Ui.Field<Label>(form, "lblDragDropDesc3").Font.Bold);
+			Font bold = Ui.Field<Label>(form, "lblDragDropDesc3").Font;
+			Assert.True(bold.Bold);
 			Assert.False(Ui.Field<Label>(form, "lblDragDropDesc0").Font.Bold);
 
 			Ui.Field<RadioButton>(form, "radioDragDrop5").Checked = true;
 			Assert.True(Ui.Field<RadioButton>(form, "radioDragDrop3").Checked);
 			Assert.False(Ui.Field<RadioButton>(form, "radioDragDrop5").Checked);
-			Assert.True(Ui.Field<Label>(form, "lblDragDropDesc3").Font.Bold);
+			// Choosing again gives the row the same font, not a new one each time.
+			Assert.Same(bold, Ui.Field<Label>(form, "lblDragDropDesc3").Font);
 			Assert.False(Ui.Field<Label>(form, "lblDragDropDesc5").Font.Bold);
 			Assert.Equal(35.5, trend.LeftScale.Maximum);
 		}
@@ -158,6 +160,14 @@ namespace TrendDemo.Tests
 			Assert.Equal(new Size(900, 650), form.Size);
 			Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
 			Assert.True(form.MaximizeBox);
+
+			// With the information panel closed, leaving the tab returns the window to its minimum
+			// size, and it can still be resized.
+			Ui.Click(form, "cmdShowMultiTrendInfo");
+			tabs.SelectedTab = Ui.Field<TabPage>(form, "tabDragDrop");
+			tabs.SelectedTab = Ui.Field<TabPage>(form, "tabMultiTrace");
+			Assert.Equal(form.MinimumSize, form.Size);
+			Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
 		}
 	}
 }

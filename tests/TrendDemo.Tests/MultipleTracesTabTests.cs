@@ -69,6 +69,10 @@ namespace TrendDemo.Tests
 			Ui.Raise(bar, "OnScroll", EventArgs.Empty);
 			Assert.Equal(1, trend.Range);
 			Assert.Equal("1 Second", Ui.Field<Label>(form, "lblMultipleTracesTrendRange").Text);
+			bar.Value = 2;
+			Ui.Raise(bar, "OnScroll", EventArgs.Empty);
+			Assert.Equal(3, trend.Range);
+			Assert.Equal("3 Seconds", Ui.Field<Label>(form, "lblMultipleTracesTrendRange").Text);
 
 			Ui.Field<CheckBox>(form, "chkMultipleTracesFreeze").Checked = true;
 			Assert.True(trend.Freeze);

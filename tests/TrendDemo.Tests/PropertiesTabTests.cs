@@ -89,6 +89,10 @@ namespace TrendDemo.Tests
 			Ui.Raise(bar, "OnScroll", EventArgs.Empty);
 			Assert.Equal(60, trend.Range);
 			Assert.Equal("1 Minute", Ui.Field<Label>(form, "lblTrendRange").Text);
+			bar.Value = 2;
+			Ui.Raise(bar, "OnScroll", EventArgs.Empty);
+			Assert.Equal(3, trend.Range);
+			Assert.Equal("3 Seconds", Ui.Field<Label>(form, "lblTrendRange").Text);
 		}
 
 		[Fact]

@@ -78,8 +78,8 @@ namespace TrendDemo.Tests
 			}
 			Assert.True(splashShownAlone);
 			Assert.Equal(splashPlaceholder, splashBounds.Size);
-			Assert.InRange(splashBounds.Left + splashBounds.Width / 2 - workingArea.Width / 2, -1, 1);
-			Assert.InRange(splashBounds.Top + splashBounds.Height / 2 - workingArea.Height / 2, -1, 1);
+			Assert.InRange(splashBounds.Left + splashBounds.Width / 2 - (workingArea.Left + workingArea.Width / 2), -1, 1);
+			Assert.InRange(splashBounds.Top + splashBounds.Height / 2 - (workingArea.Top + workingArea.Height / 2), -1, 1);
 			Assert.True(windowShownWhenSplashCloses);
 			Assert.InRange(splashClosedAfter, 1950, 10000);
 			Assert.False(guardFired);
