@@ -2463,15 +2463,15 @@ namespace TrendDemonstration
 						// branch does not restore it again on the next tab change.
 						iBeforePanelWidth=0;
 					}	
-					this.FormBorderStyle  = FormBorderStyle.Sizable;
 				}
 				else
 				{    
                     // With the information panel closed, the form returns to its minimum size.
                     this.Width = MinimumSize.Width;
                     this.Height = MinimumSize.Height;
-                    this.FormBorderStyle  = FormBorderStyle.Sizable;
 				}
+				// Either size leaves the window resizable again.
+				this.FormBorderStyle  = FormBorderStyle.Sizable;
 			}			
 		}
 
