@@ -281,13 +281,13 @@ namespace TrendDemonstration
 			
 			ConfigureChannelDetails(sineWaveChannel1,"Engine Speed",0.0,800.0,"Engine Speed","rpm",8,this.listViewChannels);
 			
-			SawToothWave sineWaveChannel2 =new SawToothWave();
-			configuration.Children.Add("Oil Pressure", sineWaveChannel2);
-			sineWaveChannel2 = (SawToothWave)configuration.Children.GetObject("Oil Pressure");
-			sineWaveChannel2.Maximum = 100.0;			
-			sineWaveChannel2.Period = 15.0;
-			sineWaveChannel2.Phase =0.2;
-			ConfigureChannelDetails(sineWaveChannel2,"Oil Pressure",0.0,100.0,"Oil Pressure","kPa g",2,this.listViewChannels);
+			SawToothWave sawToothWaveChannel2 =new SawToothWave();
+			configuration.Children.Add("Oil Pressure", sawToothWaveChannel2);
+			sawToothWaveChannel2 = (SawToothWave)configuration.Children.GetObject("Oil Pressure");
+			sawToothWaveChannel2.Maximum = 100.0;			
+			sawToothWaveChannel2.Period = 15.0;
+			sawToothWaveChannel2.Phase =0.2;
+			ConfigureChannelDetails(sawToothWaveChannel2,"Oil Pressure",0.0,100.0,"Oil Pressure","kPa g",2,this.listViewChannels);
 
 			SineWave sineWaveChannel3 =new SineWave();
 			configuration.Children.Add("Room Temperature",sineWaveChannel3);
@@ -299,12 +299,12 @@ namespace TrendDemonstration
 			// The list shows the range that the wave runs over.
 			ConfigureChannelDetails(sineWaveChannel3,"Room Temperature",19.5,35.5,"Room Temperature","°C",4,this.listViewChannels);
 
-			TriangleWave sineWaveChannel4 =new TriangleWave();
-			configuration.Children.Add("Current",sineWaveChannel4);
-			sineWaveChannel4 = (TriangleWave)configuration.Children.GetObject("Current");
-			sineWaveChannel4.Maximum = 100.0;			
-			sineWaveChannel4.Period = 30.0;
-			ConfigureChannelDetails(sineWaveChannel4,"Current",0.0,100.0,"Current","mA",3,this.listViewChannels);
+			TriangleWave triangleWaveChannel4 =new TriangleWave();
+			configuration.Children.Add("Current",triangleWaveChannel4);
+			triangleWaveChannel4 = (TriangleWave)configuration.Children.GetObject("Current");
+			triangleWaveChannel4.Maximum = 100.0;			
+			triangleWaveChannel4.Period = 30.0;
+			ConfigureChannelDetails(triangleWaveChannel4,"Current",0.0,100.0,"Current","mA",3,this.listViewChannels);
 
 			SineWave sineWaveChannel5 =new SineWave();
 			configuration.Children.Add("Volts",sineWaveChannel5);
