@@ -2251,8 +2251,7 @@ namespace TrendDemonstration
 			{
 				// "Input1Sinewave" must already exist. This handler runs from the constructor only
 				// after the channel has been added.
-				NumericChannel channel1 = (NumericChannel)configuration.Children.GetObject("Input1Sinewave");
-				sliderTrendInputs.Needles[0].SourceChannel = channel1;
+				sliderTrendInputs.Needles[0].SourceChannel = (NumericChannel)configuration.Children.GetObject("Input1Sinewave");
 				sliderTrendInputs.Needles[0].Style =SliderNeedleStyles.SourceToChannel;
 			}
 		}
@@ -2395,7 +2394,7 @@ namespace TrendDemonstration
 				//Change the scales
 				if(this.dragDropDisplaysArray[index].SourceChannel !=null)
 				{
-					currentChannel = (NumericChannel)this.dragDropDisplaysArray[index].SourceChannel;
+					currentChannel = this.dragDropDisplaysArray[index].SourceChannel;
 					// Both scales take the trace colour and the channel's range, so the axes read
 					// in the units of the selected channel.
 					this.trendDragDrop.LeftScale.Color = this.trendDragDrop.Traces[index].LineColor;

@@ -118,7 +118,7 @@ namespace KineticaRT.Controls
 
 		private NumericChannel Range
 		{
-			get { return (NumericChannel)DestinationChannel ?? SourceChannel; }
+			get { return DestinationChannel ?? SourceChannel; }
 		}
 
 		internal void Write(double value)
